@@ -147,6 +147,7 @@ namespace SharpRenamer
             try 
             {
                 _folder.MoveTo(_path + "\\" + _new);
+                _folder = new DirectoryInfo(_folder.FullName.TrimEnd(Path.DirectorySeparatorChar));
             }
             catch (Exception ERR) 
             {
