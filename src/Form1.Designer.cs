@@ -34,6 +34,30 @@ namespace SharpRenamer
             this.removeFileButton = new System.Windows.Forms.ToolStripButton();
             this.clearFilesButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.addRuleDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.replaceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.replaceBlockMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.replaceExtMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.caseChangeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addStartEndMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.prefixMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.suffixMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.trimMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeCharsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeStartMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeEndMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.autoDateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.autoNumberMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.regexMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.episodeTitleMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sidePanel = new System.Windows.Forms.Panel();
+            this.rulesGroupBox = new System.Windows.Forms.GroupBox();
+            this.rulesListBox = new System.Windows.Forms.ListBox();
+            this.rulesToolStrip = new System.Windows.Forms.ToolStrip();
+            this.moveUpButton = new System.Windows.Forms.ToolStripButton();
+            this.moveDownButton = new System.Windows.Forms.ToolStripButton();
+            this.removeRuleButton = new System.Windows.Forms.ToolStripButton();
             this.renameButton = new System.Windows.Forms.ToolStripButton();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.pathStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -49,6 +73,9 @@ namespace SharpRenamer
             this.filesTableLayoutPanel.SuspendLayout();
             this.inputGroupBox.SuspendLayout();
             this.outputGroupBox.SuspendLayout();
+            this.sidePanel.SuspendLayout();
+            this.rulesGroupBox.SuspendLayout();
+            this.rulesToolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // toolStrip1
@@ -59,10 +86,12 @@ namespace SharpRenamer
             this.removeFileButton,
             this.clearFilesButton,
             this.toolStripSeparator1,
+            this.addRuleDropDownButton,
+            this.toolStripSeparator2,
             this.renameButton});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(784, 25);
+            this.toolStrip1.Size = new System.Drawing.Size(984, 25);
             this.toolStrip1.TabIndex = 0;
             this.toolStrip1.Text = "toolStrip1";
             // 
@@ -108,6 +137,135 @@ namespace SharpRenamer
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
+            // addRuleDropDownButton
+            // 
+            this.addRuleDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.replaceMenuItem,
+            this.replaceBlockMenuItem,
+            this.replaceExtMenuItem,
+            this.caseChangeMenuItem,
+            this.addStartEndMenuItem,
+            this.trimMenuItem,
+            this.removeCharsMenuItem,
+            this.autoDateMenuItem,
+            this.autoNumberMenuItem,
+            this.regexMenuItem,
+            this.episodeTitleMenuItem});
+            this.addRuleDropDownButton.Image = global::SharpRenamer.Properties.Resources.tag_blue_edit;
+            this.addRuleDropDownButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.addRuleDropDownButton.Name = "addRuleDropDownButton";
+            this.addRuleDropDownButton.Size = new System.Drawing.Size(87, 22);
+            this.addRuleDropDownButton.Text = "Add Rule";
+            // 
+            // replaceMenuItem
+            // 
+            this.replaceMenuItem.Name = "replaceMenuItem";
+            this.replaceMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.replaceMenuItem.Text = "Replace Text";
+            this.replaceMenuItem.Click += new System.EventHandler(this.replaceMenuItem_Click);
+            // 
+            // replaceBlockMenuItem
+            // 
+            this.replaceBlockMenuItem.Name = "replaceBlockMenuItem";
+            this.replaceBlockMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.replaceBlockMenuItem.Text = "Replace Block";
+            this.replaceBlockMenuItem.Click += new System.EventHandler(this.replaceBlockMenuItem_Click);
+            // 
+            // replaceExtMenuItem
+            // 
+            this.replaceExtMenuItem.Name = "replaceExtMenuItem";
+            this.replaceExtMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.replaceExtMenuItem.Text = "Replace Extension";
+            this.replaceExtMenuItem.Click += new System.EventHandler(this.replaceExtMenuItem_Click);
+            // 
+            // caseChangeMenuItem
+            // 
+            this.caseChangeMenuItem.Name = "caseChangeMenuItem";
+            this.caseChangeMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.caseChangeMenuItem.Text = "Change Case";
+            // 
+            // addStartEndMenuItem
+            // 
+            this.addStartEndMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.prefixMenuItem,
+            this.suffixMenuItem});
+            this.addStartEndMenuItem.Name = "addStartEndMenuItem";
+            this.addStartEndMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.addStartEndMenuItem.Text = "Add Text";
+            // 
+            // prefixMenuItem
+            // 
+            this.prefixMenuItem.Name = "prefixMenuItem";
+            this.prefixMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.prefixMenuItem.Text = "as a Prefix";
+            this.prefixMenuItem.Click += new System.EventHandler(this.prefixMenuItem_Click);
+            // 
+            // suffixMenuItem
+            // 
+            this.suffixMenuItem.Name = "suffixMenuItem";
+            this.suffixMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.suffixMenuItem.Text = "as a Suffix";
+            this.suffixMenuItem.Click += new System.EventHandler(this.suffixMenuItem_Click);
+            // 
+            // trimMenuItem
+            // 
+            this.trimMenuItem.Name = "trimMenuItem";
+            this.trimMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.trimMenuItem.Text = "Trim Text from";
+            // 
+            // removeCharsMenuItem
+            // 
+            this.removeCharsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.removeStartMenuItem,
+            this.removeEndMenuItem});
+            this.removeCharsMenuItem.Name = "removeCharsMenuItem";
+            this.removeCharsMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.removeCharsMenuItem.Text = "Remove Characters from";
+            // 
+            // removeStartMenuItem
+            // 
+            this.removeStartMenuItem.Name = "removeStartMenuItem";
+            this.removeStartMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.removeStartMenuItem.Text = "the Start";
+            this.removeStartMenuItem.Click += new System.EventHandler(this.removeStartMenuItem_Click);
+            // 
+            // removeEndMenuItem
+            // 
+            this.removeEndMenuItem.Name = "removeEndMenuItem";
+            this.removeEndMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.removeEndMenuItem.Text = "the End";
+            this.removeEndMenuItem.Click += new System.EventHandler(this.removeEndMenuItem_Click);
+            // 
+            // autoDateMenuItem
+            // 
+            this.autoDateMenuItem.Name = "autoDateMenuItem";
+            this.autoDateMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.autoDateMenuItem.Text = "Insert Date";
+            // 
+            // autoNumberMenuItem
+            // 
+            this.autoNumberMenuItem.Name = "autoNumberMenuItem";
+            this.autoNumberMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.autoNumberMenuItem.Text = "Insert Number";
+            // 
+            // regexMenuItem
+            // 
+            this.regexMenuItem.Name = "regexMenuItem";
+            this.regexMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.regexMenuItem.Text = "Regex Replace";
+            this.regexMenuItem.Click += new System.EventHandler(this.regexMenuItem_Click);
+            // 
+            // episodeTitleMenuItem
+            // 
+            this.episodeTitleMenuItem.Name = "episodeTitleMenuItem";
+            this.episodeTitleMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.episodeTitleMenuItem.Text = "Episode Title";
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
             // renameButton
             // 
             this.renameButton.Enabled = false;
@@ -124,7 +282,7 @@ namespace SharpRenamer
             this.pathStatusLabel});
             this.statusStrip1.Location = new System.Drawing.Point(0, 539);
             this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(784, 22);
+            this.statusStrip1.Size = new System.Drawing.Size(984, 22);
             this.statusStrip1.TabIndex = 2;
             this.statusStrip1.Text = "statusStrip1";
             // 
@@ -141,11 +299,11 @@ namespace SharpRenamer
             this.filesTableLayoutPanel.Controls.Add(this.inputGroupBox, 0, 0);
             this.filesTableLayoutPanel.Controls.Add(this.outputGroupBox, 1, 0);
             this.filesTableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.filesTableLayoutPanel.Location = new System.Drawing.Point(0, 25);
+            this.filesTableLayoutPanel.Location = new System.Drawing.Point(250, 25);
             this.filesTableLayoutPanel.Name = "filesTableLayoutPanel";
             this.filesTableLayoutPanel.RowCount = 1;
             this.filesTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.filesTableLayoutPanel.Size = new System.Drawing.Size(784, 514);
+            this.filesTableLayoutPanel.Size = new System.Drawing.Size(734, 514);
             this.filesTableLayoutPanel.TabIndex = 1;
             // 
             // inputGroupBox
@@ -154,7 +312,7 @@ namespace SharpRenamer
             this.inputGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.inputGroupBox.Location = new System.Drawing.Point(3, 3);
             this.inputGroupBox.Name = "inputGroupBox";
-            this.inputGroupBox.Size = new System.Drawing.Size(386, 508);
+            this.inputGroupBox.Size = new System.Drawing.Size(361, 508);
             this.inputGroupBox.TabIndex = 0;
             this.inputGroupBox.TabStop = false;
             this.inputGroupBox.Text = "Original Names";
@@ -167,7 +325,7 @@ namespace SharpRenamer
             this.inputListBox.IntegralHeight = false;
             this.inputListBox.Location = new System.Drawing.Point(3, 16);
             this.inputListBox.Name = "inputListBox";
-            this.inputListBox.Size = new System.Drawing.Size(380, 489);
+            this.inputListBox.Size = new System.Drawing.Size(355, 489);
             this.inputListBox.TabIndex = 0;
             this.inputListBox.SelectedIndexChanged += new System.EventHandler(this.inputListBox_SelectedIndexChanged);
             this.inputListBox.DragDrop += new System.Windows.Forms.DragEventHandler(this.Form1_DragDrop);
@@ -177,9 +335,9 @@ namespace SharpRenamer
             // 
             this.outputGroupBox.Controls.Add(this.outputListBox);
             this.outputGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.outputGroupBox.Location = new System.Drawing.Point(395, 3);
+            this.outputGroupBox.Location = new System.Drawing.Point(370, 3);
             this.outputGroupBox.Name = "outputGroupBox";
-            this.outputGroupBox.Size = new System.Drawing.Size(386, 508);
+            this.outputGroupBox.Size = new System.Drawing.Size(361, 508);
             this.outputGroupBox.TabIndex = 1;
             this.outputGroupBox.TabStop = false;
             this.outputGroupBox.Text = "New Names";
@@ -193,10 +351,85 @@ namespace SharpRenamer
             this.outputListBox.Location = new System.Drawing.Point(3, 16);
             this.outputListBox.Name = "outputListBox";
             this.outputListBox.SelectionMode = System.Windows.Forms.SelectionMode.None;
-            this.outputListBox.Size = new System.Drawing.Size(380, 489);
+            this.outputListBox.Size = new System.Drawing.Size(355, 489);
             this.outputListBox.TabIndex = 0;
             this.outputListBox.DragDrop += new System.Windows.Forms.DragEventHandler(this.Form1_DragDrop);
             this.outputListBox.DragEnter += new System.Windows.Forms.DragEventHandler(this.Form1_DragEnter);
+            // 
+            // sidePanel
+            // 
+            this.sidePanel.Controls.Add(this.rulesGroupBox);
+            this.sidePanel.Dock = System.Windows.Forms.DockStyle.Left;
+            this.sidePanel.Location = new System.Drawing.Point(0, 25);
+            this.sidePanel.Name = "sidePanel";
+            this.sidePanel.Size = new System.Drawing.Size(250, 514);
+            this.sidePanel.TabIndex = 3;
+            // 
+            // rulesGroupBox
+            // 
+            this.rulesGroupBox.Controls.Add(this.rulesListBox);
+            this.rulesGroupBox.Controls.Add(this.rulesToolStrip);
+            this.rulesGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rulesGroupBox.Location = new System.Drawing.Point(0, 0);
+            this.rulesGroupBox.Name = "rulesGroupBox";
+            this.rulesGroupBox.Size = new System.Drawing.Size(250, 514);
+            this.rulesGroupBox.TabIndex = 0;
+            this.rulesGroupBox.TabStop = false;
+            this.rulesGroupBox.Text = "Rules";
+            // 
+            // rulesListBox
+            // 
+            this.rulesListBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rulesListBox.FormattingEnabled = true;
+            this.rulesListBox.IntegralHeight = false;
+            this.rulesListBox.Location = new System.Drawing.Point(3, 41);
+            this.rulesListBox.Name = "rulesListBox";
+            this.rulesListBox.Size = new System.Drawing.Size(244, 470);
+            this.rulesListBox.TabIndex = 1;
+            this.rulesListBox.SelectedIndexChanged += new System.EventHandler(this.rulesListBox_SelectedIndexChanged);
+            // 
+            // rulesToolStrip
+            // 
+            this.rulesToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.rulesToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.moveUpButton,
+            this.moveDownButton,
+            this.removeRuleButton});
+            this.rulesToolStrip.Location = new System.Drawing.Point(3, 16);
+            this.rulesToolStrip.Name = "rulesToolStrip";
+            this.rulesToolStrip.Size = new System.Drawing.Size(244, 25);
+            this.rulesToolStrip.TabIndex = 0;
+            this.rulesToolStrip.Text = "rulesToolStrip";
+            // 
+            // moveUpButton
+            // 
+            this.moveUpButton.Enabled = false;
+            this.moveUpButton.Image = global::SharpRenamer.Properties.Resources.arrow_up;
+            this.moveUpButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.moveUpButton.Name = "moveUpButton";
+            this.moveUpButton.Size = new System.Drawing.Size(42, 22);
+            this.moveUpButton.Text = "Up";
+            this.moveUpButton.Click += new System.EventHandler(this.moveUpButton_Click);
+            // 
+            // moveDownButton
+            // 
+            this.moveDownButton.Enabled = false;
+            this.moveDownButton.Image = global::SharpRenamer.Properties.Resources.arrow_down;
+            this.moveDownButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.moveDownButton.Name = "moveDownButton";
+            this.moveDownButton.Size = new System.Drawing.Size(58, 22);
+            this.moveDownButton.Text = "Down";
+            this.moveDownButton.Click += new System.EventHandler(this.moveDownButton_Click);
+            // 
+            // removeRuleButton
+            // 
+            this.removeRuleButton.Enabled = false;
+            this.removeRuleButton.Image = global::SharpRenamer.Properties.Resources.cross;
+            this.removeRuleButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.removeRuleButton.Name = "removeRuleButton";
+            this.removeRuleButton.Size = new System.Drawing.Size(70, 22);
+            this.removeRuleButton.Text = "Remove";
+            this.removeRuleButton.Click += new System.EventHandler(this.removeRuleButton_Click);
             // 
             // openFileDialog1
             // 
@@ -212,8 +445,9 @@ namespace SharpRenamer
             this.AllowDrop = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(784, 561);
+            this.ClientSize = new System.Drawing.Size(984, 561);
             this.Controls.Add(this.filesTableLayoutPanel);
+            this.Controls.Add(this.sidePanel);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "Form1";
@@ -227,6 +461,11 @@ namespace SharpRenamer
             this.filesTableLayoutPanel.ResumeLayout(false);
             this.inputGroupBox.ResumeLayout(false);
             this.outputGroupBox.ResumeLayout(false);
+            this.sidePanel.ResumeLayout(false);
+            this.rulesGroupBox.ResumeLayout(false);
+            this.rulesGroupBox.PerformLayout();
+            this.rulesToolStrip.ResumeLayout(false);
+            this.rulesToolStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -241,6 +480,30 @@ namespace SharpRenamer
         private System.Windows.Forms.ToolStripButton clearFilesButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton renameButton;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripDropDownButton addRuleDropDownButton;
+        private System.Windows.Forms.ToolStripMenuItem replaceMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem replaceBlockMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem replaceExtMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem caseChangeMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem addStartEndMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem prefixMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem suffixMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem trimMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeCharsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeStartMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeEndMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem autoDateMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem autoNumberMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem regexMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem episodeTitleMenuItem;
+        private System.Windows.Forms.Panel sidePanel;
+        private System.Windows.Forms.GroupBox rulesGroupBox;
+        private System.Windows.Forms.ListBox rulesListBox;
+        private System.Windows.Forms.ToolStrip rulesToolStrip;
+        private System.Windows.Forms.ToolStripButton moveUpButton;
+        private System.Windows.Forms.ToolStripButton moveDownButton;
+        private System.Windows.Forms.ToolStripButton removeRuleButton;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel pathStatusLabel;
         private System.Windows.Forms.TableLayoutPanel filesTableLayoutPanel;

@@ -15,6 +15,12 @@ namespace SharpRenamer
             _engine = new TransformEngion();
             _engine.InputChanged += new IOListChangedDelegate(_engine_InputChanged);
             _engine.OutputChanged += new IOListChangedDelegate(_engine_OutputChanged);
+            _engine.TransformersChanged += new TransformersChangedDelegate(_engine_TransformersChanged);
+            AddChoices(caseChangeMenuItem, typeof(CaseType), new EventHandler(caseChangeMenuItem_Click));
+            AddChoices(trimMenuItem, typeof(Trim.TrimFrom), new EventHandler(trimMenuItem_Click));
+            AddChoices(autoDateMenuItem, typeof(AutoDate.DateAt), new EventHandler(autoDateMenuItem_Click));
+            AddChoices(autoNumberMenuItem, typeof(AutoNumber.NumAt), new EventHandler(autoNumberMenuItem_Click));
+            AddChoices(episodeTitleMenuItem, typeof(EpisodeTitle.EpisodeNumbering), new EventHandler(episodeTitleMenuItem_Click));
         }
 
         #region Engine Events
@@ -28,6 +34,13 @@ namespace SharpRenamer
         private void _engine_OutputChanged(List<string> names)
         {
             FillList(outputListBox, names);
+        }
+
+        private void _engine_TransformersChanged(List<string> names)
+        {
+            FillList(rulesListBox, names);
+            renameButton.Enabled = _engine.CanRename();
+            rulesListBox_SelectedIndexChanged(rulesListBox, EventArgs.Empty);
         }
 
         private static void FillList(ListBox list, List<string> names)
@@ -86,6 +99,170 @@ namespace SharpRenamer
             if (_engine.Rename())
                 MessageBox.Show(_engine.Errors, "Rename", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             _engine.Transform();
+        }
+        #endregion
+
+        #region Rule Stuff
+        // One sub-item for each value of the enum, labelled with its Description
+        private static void AddChoices(ToolStripMenuItem parent, Type enumType, EventHandler click)
+        {
+            foreach (Enum value in Enum.GetValues(enumType))
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(Utils.GetEnumDesc(value), null, click);
+                item.Tag = value;
+                parent.DropDownItems.Add(item);
+            }
+        }
+
+        // Asks for a text value; false when the user cancels
+        private static bool Ask(string prompt, string title, string defaultValue, out string text)
+        {
+            InputBoxResult result = InputBox.Show(prompt, title, defaultValue, null);
+            text = result.Text;
+            return result.OK;
+        }
+
+        // Asks for a whole number; the box stays open until one is given or the user cancels
+        private static bool AskNumber(string prompt, string title, string defaultValue, out int number)
+        {
+            InputBoxResult result = InputBox.Show(prompt, title, defaultValue, new InputBoxValidatingHandler(WholeNumber_Validating));
+            number = (result.OK ? int.Parse(result.Text) : 0);
+            return result.OK;
+        }
+
+        private static void WholeNumber_Validating(object sender, InputBoxValidatingArgs e)
+        {
+            int number;
+            if (!int.TryParse(e.Text, out number))
+            {
+                e.Cancel = true;
+                e.Message = "Please enter a whole number.";
+            }
+        }
+
+        private void replaceMenuItem_Click(object sender, EventArgs e)
+        {
+            string target, replacement;
+            if (Ask("Text to replace:", "Replace Text", "", out target) &&
+                Ask("Replace with:", "Replace Text", "", out replacement))
+                _engine.Add(new Replace(target, replacement));
+        }
+
+        private void replaceBlockMenuItem_Click(object sender, EventArgs e)
+        {
+            string start, end, replacement;
+            if (Ask("The block starts with:", "Replace Block", "(", out start) &&
+                Ask("The block ends with:", "Replace Block", ")", out end) &&
+                Ask("Replace the block with:", "Replace Block", "", out replacement))
+                _engine.Add(new ReplaceBlock(start, end, replacement));
+        }
+
+        private void replaceExtMenuItem_Click(object sender, EventArgs e)
+        {
+            string ext;
+            if (Ask("New extension:", "Replace Extension", ".txt", out ext))
+                _engine.Add(new ReplaceExt(ext));
+        }
+
+        private void caseChangeMenuItem_Click(object sender, EventArgs e)
+        {
+            _engine.Add(new CaseChange((CaseType)((ToolStripItem)sender).Tag));
+        }
+
+        private void prefixMenuItem_Click(object sender, EventArgs e)
+        {
+            string text;
+            if (Ask("Text to add:", "Add Text", "", out text))
+                _engine.Add(new AddStartEnd(text, true));
+        }
+
+        private void suffixMenuItem_Click(object sender, EventArgs e)
+        {
+            string text;
+            if (Ask("Text to add:", "Add Text", "", out text))
+                _engine.Add(new AddStartEnd(text, false));
+        }
+
+        private void trimMenuItem_Click(object sender, EventArgs e)
+        {
+            string remove;
+            if (Ask("Text to trim:", "Trim Text", "", out remove))
+                _engine.Add(new Trim(remove, (Trim.TrimFrom)((ToolStripItem)sender).Tag));
+        }
+
+        private void removeStartMenuItem_Click(object sender, EventArgs e)
+        {
+            int amount;
+            if (AskNumber("Characters to remove:", "Remove Characters", "1", out amount))
+                _engine.Add(new Remove(amount, true));
+        }
+
+        private void removeEndMenuItem_Click(object sender, EventArgs e)
+        {
+            int amount;
+            if (AskNumber("Characters to remove:", "Remove Characters", "1", out amount))
+                _engine.Add(new Remove(amount, false));
+        }
+
+        private void autoDateMenuItem_Click(object sender, EventArgs e)
+        {
+            string format;
+            if (Ask("Date format:", "Insert Date", "yyyy-MM-dd", out format))
+                _engine.Add(new AutoDate(format, (AutoDate.DateAt)((ToolStripItem)sender).Tag));
+        }
+
+        private void autoNumberMenuItem_Click(object sender, EventArgs e)
+        {
+            int start, increment, padding;
+            string seperator;
+            if (AskNumber("Start at:", "Insert Number", "1", out start) &&
+                AskNumber("Increment by:", "Insert Number", "1", out increment) &&
+                AskNumber("Pad with zeros to this many digits:", "Insert Number", "2", out padding) &&
+                Ask("Separator:", "Insert Number", " ", out seperator))
+                _engine.Add(new AutoNumber(start, increment, padding, seperator, (AutoNumber.NumAt)((ToolStripItem)sender).Tag));
+        }
+
+        private void regexMenuItem_Click(object sender, EventArgs e)
+        {
+            string match, replacement;
+            if (!Ask("Regular expression to match:", "Regex Replace", "", out match) ||
+                !Ask("Replace with:", "Regex Replace", "", out replacement))
+                return;
+            DialogResult caseSensitive = MessageBox.Show("Should the match be case sensitive?", "Regex Replace", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (caseSensitive != DialogResult.Cancel)
+                _engine.Add(new Regex(match, replacement, caseSensitive == DialogResult.Yes));
+        }
+
+        private void episodeTitleMenuItem_Click(object sender, EventArgs e)
+        {
+            _engine.Add(new EpisodeTitle((EpisodeTitle.EpisodeNumbering)((ToolStripItem)sender).Tag));
+        }
+
+        private void rulesListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int index = rulesListBox.SelectedIndex;
+            moveUpButton.Enabled = _engine.CanMoveUp(index);
+            moveDownButton.Enabled = _engine.CanMoveDown(index);
+            removeRuleButton.Enabled = _engine.CanRemove(index);
+        }
+
+        private void moveUpButton_Click(object sender, EventArgs e)
+        {
+            int index = rulesListBox.SelectedIndex;
+            if (_engine.MoveUp(index))
+                rulesListBox.SelectedIndex = index - 1;
+        }
+
+        private void moveDownButton_Click(object sender, EventArgs e)
+        {
+            int index = rulesListBox.SelectedIndex;
+            if (_engine.MoveDown(index))
+                rulesListBox.SelectedIndex = index + 1;
+        }
+
+        private void removeRuleButton_Click(object sender, EventArgs e)
+        {
+            _engine.Remove(rulesListBox.SelectedIndex);
         }
         #endregion
     }

@@ -126,12 +126,14 @@ namespace SharpRenamer
         #region Sequence Stuff
         public bool CanMoveUp(int item)
         {
+            if (item < 0) return false;
             if (_transformers.Count <= item) return false;
             if (item == 0) return false;
             return true;
         }
         public bool CanMoveDown(int item)
         {
+            if (item < 0) return false;
             if (_transformers.Count <= item) return false;
             if (item == _transformers.Count - 1) return false;
             return true;

@@ -1,24 +1,16 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
 namespace SharpRenamer.Tests
 {
-    // The engine joined as Form1 joins it: all four events listened to, the lists read from them.
-    public class FileJobTests : IDisposable
+    public class FileJobTests : EngineTest, IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly TransformEngion _engine = new TransformEngion();
-        private List<string> _input, _output;
 
         public FileJobTests()
         {
             Directory.CreateDirectory(_dir);
-            _engine.InputChanged += names => _input = names;
-            _engine.OutputChanged += names => _output = names;
-            _engine.TransformersChanged += names => { };
-            _engine.StoredChanged += names => { };
         }
 
         public void Dispose()
