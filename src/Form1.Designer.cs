@@ -58,6 +58,12 @@ namespace SharpRenamer
             this.moveUpButton = new System.Windows.Forms.ToolStripButton();
             this.moveDownButton = new System.Windows.Forms.ToolStripButton();
             this.removeRuleButton = new System.Windows.Forms.ToolStripButton();
+            this.storedGroupBox = new System.Windows.Forms.GroupBox();
+            this.storedListBox = new System.Windows.Forms.ListBox();
+            this.storedToolStrip = new System.Windows.Forms.ToolStrip();
+            this.saveButton = new System.Windows.Forms.ToolStripButton();
+            this.loadButton = new System.Windows.Forms.ToolStripButton();
+            this.deleteStoredButton = new System.Windows.Forms.ToolStripButton();
             this.renameButton = new System.Windows.Forms.ToolStripButton();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.pathStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -76,6 +82,8 @@ namespace SharpRenamer
             this.sidePanel.SuspendLayout();
             this.rulesGroupBox.SuspendLayout();
             this.rulesToolStrip.SuspendLayout();
+            this.storedGroupBox.SuspendLayout();
+            this.storedToolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // toolStrip1
@@ -359,6 +367,7 @@ namespace SharpRenamer
             // sidePanel
             // 
             this.sidePanel.Controls.Add(this.rulesGroupBox);
+            this.sidePanel.Controls.Add(this.storedGroupBox);
             this.sidePanel.Dock = System.Windows.Forms.DockStyle.Left;
             this.sidePanel.Location = new System.Drawing.Point(0, 25);
             this.sidePanel.Name = "sidePanel";
@@ -372,7 +381,7 @@ namespace SharpRenamer
             this.rulesGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rulesGroupBox.Location = new System.Drawing.Point(0, 0);
             this.rulesGroupBox.Name = "rulesGroupBox";
-            this.rulesGroupBox.Size = new System.Drawing.Size(250, 514);
+            this.rulesGroupBox.Size = new System.Drawing.Size(250, 334);
             this.rulesGroupBox.TabIndex = 0;
             this.rulesGroupBox.TabStop = false;
             this.rulesGroupBox.Text = "Rules";
@@ -384,7 +393,7 @@ namespace SharpRenamer
             this.rulesListBox.IntegralHeight = false;
             this.rulesListBox.Location = new System.Drawing.Point(3, 41);
             this.rulesListBox.Name = "rulesListBox";
-            this.rulesListBox.Size = new System.Drawing.Size(244, 470);
+            this.rulesListBox.Size = new System.Drawing.Size(244, 290);
             this.rulesListBox.TabIndex = 1;
             this.rulesListBox.SelectedIndexChanged += new System.EventHandler(this.rulesListBox_SelectedIndexChanged);
             // 
@@ -431,6 +440,72 @@ namespace SharpRenamer
             this.removeRuleButton.Text = "Remove";
             this.removeRuleButton.Click += new System.EventHandler(this.removeRuleButton_Click);
             // 
+            // storedGroupBox
+            // 
+            this.storedGroupBox.Controls.Add(this.storedListBox);
+            this.storedGroupBox.Controls.Add(this.storedToolStrip);
+            this.storedGroupBox.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.storedGroupBox.Location = new System.Drawing.Point(0, 334);
+            this.storedGroupBox.Name = "storedGroupBox";
+            this.storedGroupBox.Size = new System.Drawing.Size(250, 180);
+            this.storedGroupBox.TabIndex = 1;
+            this.storedGroupBox.TabStop = false;
+            this.storedGroupBox.Text = "Stored Sequences";
+            // 
+            // storedListBox
+            // 
+            this.storedListBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.storedListBox.FormattingEnabled = true;
+            this.storedListBox.IntegralHeight = false;
+            this.storedListBox.Location = new System.Drawing.Point(3, 41);
+            this.storedListBox.Name = "storedListBox";
+            this.storedListBox.Size = new System.Drawing.Size(244, 136);
+            this.storedListBox.TabIndex = 1;
+            this.storedListBox.SelectedIndexChanged += new System.EventHandler(this.storedListBox_SelectedIndexChanged);
+            // 
+            // storedToolStrip
+            // 
+            this.storedToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.storedToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.saveButton,
+            this.loadButton,
+            this.deleteStoredButton});
+            this.storedToolStrip.Location = new System.Drawing.Point(3, 16);
+            this.storedToolStrip.Name = "storedToolStrip";
+            this.storedToolStrip.Size = new System.Drawing.Size(244, 25);
+            this.storedToolStrip.TabIndex = 0;
+            this.storedToolStrip.Text = "storedToolStrip";
+            // 
+            // saveButton
+            // 
+            this.saveButton.Enabled = false;
+            this.saveButton.Image = global::SharpRenamer.Properties.Resources.disk;
+            this.saveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.saveButton.Name = "saveButton";
+            this.saveButton.Size = new System.Drawing.Size(51, 22);
+            this.saveButton.Text = "Save";
+            this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
+            // 
+            // loadButton
+            // 
+            this.loadButton.Enabled = false;
+            this.loadButton.Image = global::SharpRenamer.Properties.Resources.folder_go;
+            this.loadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.loadButton.Name = "loadButton";
+            this.loadButton.Size = new System.Drawing.Size(53, 22);
+            this.loadButton.Text = "Load";
+            this.loadButton.Click += new System.EventHandler(this.loadButton_Click);
+            // 
+            // deleteStoredButton
+            // 
+            this.deleteStoredButton.Enabled = false;
+            this.deleteStoredButton.Image = global::SharpRenamer.Properties.Resources.script_delete;
+            this.deleteStoredButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.deleteStoredButton.Name = "deleteStoredButton";
+            this.deleteStoredButton.Size = new System.Drawing.Size(60, 22);
+            this.deleteStoredButton.Text = "Delete";
+            this.deleteStoredButton.Click += new System.EventHandler(this.deleteStoredButton_Click);
+            // 
             // openFileDialog1
             // 
             this.openFileDialog1.Multiselect = true;
@@ -466,6 +541,10 @@ namespace SharpRenamer
             this.rulesGroupBox.PerformLayout();
             this.rulesToolStrip.ResumeLayout(false);
             this.rulesToolStrip.PerformLayout();
+            this.storedGroupBox.ResumeLayout(false);
+            this.storedGroupBox.PerformLayout();
+            this.storedToolStrip.ResumeLayout(false);
+            this.storedToolStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -504,6 +583,12 @@ namespace SharpRenamer
         private System.Windows.Forms.ToolStripButton moveUpButton;
         private System.Windows.Forms.ToolStripButton moveDownButton;
         private System.Windows.Forms.ToolStripButton removeRuleButton;
+        private System.Windows.Forms.GroupBox storedGroupBox;
+        private System.Windows.Forms.ListBox storedListBox;
+        private System.Windows.Forms.ToolStrip storedToolStrip;
+        private System.Windows.Forms.ToolStripButton saveButton;
+        private System.Windows.Forms.ToolStripButton loadButton;
+        private System.Windows.Forms.ToolStripButton deleteStoredButton;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel pathStatusLabel;
         private System.Windows.Forms.TableLayoutPanel filesTableLayoutPanel;

@@ -16,11 +16,13 @@ namespace SharpRenamer
             _engine.InputChanged += new IOListChangedDelegate(_engine_InputChanged);
             _engine.OutputChanged += new IOListChangedDelegate(_engine_OutputChanged);
             _engine.TransformersChanged += new TransformersChangedDelegate(_engine_TransformersChanged);
+            _engine.StoredChanged += new TransformersChangedDelegate(_engine_StoredChanged);
             AddChoices(caseChangeMenuItem, typeof(CaseType), new EventHandler(caseChangeMenuItem_Click));
             AddChoices(trimMenuItem, typeof(Trim.TrimFrom), new EventHandler(trimMenuItem_Click));
             AddChoices(autoDateMenuItem, typeof(AutoDate.DateAt), new EventHandler(autoDateMenuItem_Click));
             AddChoices(autoNumberMenuItem, typeof(AutoNumber.NumAt), new EventHandler(autoNumberMenuItem_Click));
             AddChoices(episodeTitleMenuItem, typeof(EpisodeTitle.EpisodeNumbering), new EventHandler(episodeTitleMenuItem_Click));
+            _engine.LoadAll();
         }
 
         #region Engine Events
@@ -40,7 +42,14 @@ namespace SharpRenamer
         {
             FillList(rulesListBox, names);
             renameButton.Enabled = _engine.CanRename();
+            saveButton.Enabled = (names.Count > 0);
             rulesListBox_SelectedIndexChanged(rulesListBox, EventArgs.Empty);
+        }
+
+        private void _engine_StoredChanged(List<string> names)
+        {
+            FillList(storedListBox, names);
+            storedListBox_SelectedIndexChanged(storedListBox, EventArgs.Empty);
         }
 
         private static void FillList(ListBox list, List<string> names)
@@ -263,6 +272,45 @@ namespace SharpRenamer
         private void removeRuleButton_Click(object sender, EventArgs e)
         {
             _engine.Remove(rulesListBox.SelectedIndex);
+        }
+        #endregion
+
+        #region Save/Load Stuff
+        private void saveButton_Click(object sender, EventArgs e)
+        {
+            InputBoxResult result = InputBox.Show("Save the rules as:", "Save Rules", "", new InputBoxValidatingHandler(SaveName_Validating));
+            if (result.OK)
+                _engine.Save(result.Text);
+        }
+
+        private void SaveName_Validating(object sender, InputBoxValidatingArgs e)
+        {
+            if (e.Text.Length == 0)
+            {
+                e.Cancel = true;
+                e.Message = "Please enter a name.";
+            }
+            else if (_engine.SavedIdentifierExists(e.Text))
+            {
+                e.Cancel = true;
+                e.Message = "Rules are already saved as " + e.Text + ".";
+            }
+        }
+
+        private void storedListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            loadButton.Enabled = (storedListBox.SelectedIndex >= 0);
+            deleteStoredButton.Enabled = (storedListBox.SelectedIndex >= 0);
+        }
+
+        private void loadButton_Click(object sender, EventArgs e)
+        {
+            _engine.Load((string)storedListBox.SelectedItem);
+        }
+
+        private void deleteStoredButton_Click(object sender, EventArgs e)
+        {
+            _engine.DeleteStored((string)storedListBox.SelectedItem);
         }
         #endregion
     }

@@ -247,14 +247,18 @@ namespace SharpRenamer
             foreach (Transformation t in _transformers)
                 temp.Add(t.Save());
             _storedSequence.Add(name, temp);
-            Stream stream = File.Open(Properties.Settings.Default.SaveFile, System.IO.FileMode.Create);
-            BinaryFormatter bf = new BinaryFormatter();
-            bf.Serialize(stream, _storedSequence);
-            stream.Close();
+            WriteStored();
             List<string> temp2 = new List<string>();
             foreach (string each in _storedSequence.Keys)
                 temp2.Add(each);
             StoredChanged(temp2);
+        }
+        private void WriteStored()
+        {
+            Stream stream = File.Open(Properties.Settings.Default.SaveFile, System.IO.FileMode.Create);
+            BinaryFormatter bf = new BinaryFormatter();
+            bf.Serialize(stream, _storedSequence);
+            stream.Close();
         }
         public void LoadAll()
         {
@@ -290,6 +294,7 @@ namespace SharpRenamer
         {
             if (!_storedSequence.ContainsKey(name)) return;
             _storedSequence.Remove(name);
+            WriteStored();
             UpdateStoredList();
         }
         public bool SavedIdentifierExists(string name)

@@ -6,11 +6,18 @@ namespace SharpRenamer.Tests
     // The engine joined as Form1 joins it: all four events listened to, the lists read from them.
     public abstract class EngineTest
     {
-        private protected readonly TransformEngion _engine = new TransformEngion();
+        private protected TransformEngion _engine;
         protected List<string> _input, _output, _rules, _stored;
 
         protected EngineTest()
         {
+            Restart();
+        }
+
+        // A new engine, as at the next start of the program
+        protected void Restart()
+        {
+            _engine = new TransformEngion();
             _engine.InputChanged += names => _input = names;
             _engine.OutputChanged += names => _output = names;
             _engine.TransformersChanged += names => _rules = names;
