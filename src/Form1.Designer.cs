@@ -65,6 +65,7 @@ namespace SharpRenamer
             this.loadButton = new System.Windows.Forms.ToolStripButton();
             this.deleteStoredButton = new System.Windows.Forms.ToolStripButton();
             this.renameButton = new System.Windows.Forms.ToolStripButton();
+            this.updateButton = new System.Windows.Forms.ToolStripButton();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.pathStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.filesTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
@@ -96,7 +97,8 @@ namespace SharpRenamer
             this.toolStripSeparator1,
             this.addRuleDropDownButton,
             this.toolStripSeparator2,
-            this.renameButton});
+            this.renameButton,
+            this.updateButton});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(984, 25);
@@ -283,6 +285,16 @@ namespace SharpRenamer
             this.renameButton.Size = new System.Drawing.Size(70, 22);
             this.renameButton.Text = "Rename";
             this.renameButton.Click += new System.EventHandler(this.renameButton_Click);
+            // 
+            // updateButton
+            // 
+            this.updateButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.updateButton.Image = global::SharpRenamer.Properties.Resources.information;
+            this.updateButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.updateButton.Name = "updateButton";
+            this.updateButton.Size = new System.Drawing.Size(125, 22);
+            this.updateButton.Text = "Check for Updates";
+            this.updateButton.Click += new System.EventHandler(this.updateButton_Click);
             // 
             // statusStrip1
             // 
@@ -559,6 +571,7 @@ namespace SharpRenamer
         private System.Windows.Forms.ToolStripButton clearFilesButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton renameButton;
+        private System.Windows.Forms.ToolStripButton updateButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripDropDownButton addRuleDropDownButton;
         private System.Windows.Forms.ToolStripMenuItem replaceMenuItem;

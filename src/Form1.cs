@@ -109,6 +109,11 @@ namespace SharpRenamer
                 MessageBox.Show(_engine.Errors, "Rename", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             _engine.Transform();
         }
+
+        private void updateButton_Click(object sender, EventArgs e)
+        {
+            ProgramUpdater.CheckForUpdate();
+        }
         #endregion
 
         #region Rule Stuff

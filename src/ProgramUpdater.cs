@@ -18,7 +18,7 @@ namespace SharpRenamer
 
             NameValueCollection reqparm = new NameValueCollection();
             reqparm.Add("version", version);
-            string responcebody = Encoding.UTF8.GetString(webClient.UploadValues("http://updates.sharprenamer.example/update.php", reqparm));
+            string responcebody = Encoding.UTF8.GetString(webClient.UploadValues(Properties.Settings.Default.UpdateUrl, reqparm));
             if (responcebody.Length > 0)
             {
                 switch (responcebody[0])
