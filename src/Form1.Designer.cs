@@ -208,14 +208,14 @@ namespace SharpRenamer
             this.prefixMenuItem.Name = "prefixMenuItem";
             this.prefixMenuItem.Size = new System.Drawing.Size(190, 22);
             this.prefixMenuItem.Text = "as a Prefix";
-            this.prefixMenuItem.Click += new System.EventHandler(this.prefixMenuItem_Click);
+            this.prefixMenuItem.Click += new System.EventHandler(this.addStartEndMenuItem_Click);
             // 
             // suffixMenuItem
             // 
             this.suffixMenuItem.Name = "suffixMenuItem";
             this.suffixMenuItem.Size = new System.Drawing.Size(190, 22);
             this.suffixMenuItem.Text = "as a Suffix";
-            this.suffixMenuItem.Click += new System.EventHandler(this.suffixMenuItem_Click);
+            this.suffixMenuItem.Click += new System.EventHandler(this.addStartEndMenuItem_Click);
             // 
             // trimMenuItem
             // 
@@ -237,14 +237,14 @@ namespace SharpRenamer
             this.removeStartMenuItem.Name = "removeStartMenuItem";
             this.removeStartMenuItem.Size = new System.Drawing.Size(190, 22);
             this.removeStartMenuItem.Text = "the Start";
-            this.removeStartMenuItem.Click += new System.EventHandler(this.removeStartMenuItem_Click);
+            this.removeStartMenuItem.Click += new System.EventHandler(this.removeCharsMenuItem_Click);
             // 
             // removeEndMenuItem
             // 
             this.removeEndMenuItem.Name = "removeEndMenuItem";
             this.removeEndMenuItem.Size = new System.Drawing.Size(190, 22);
             this.removeEndMenuItem.Text = "the End";
-            this.removeEndMenuItem.Click += new System.EventHandler(this.removeEndMenuItem_Click);
+            this.removeEndMenuItem.Click += new System.EventHandler(this.removeCharsMenuItem_Click);
             // 
             // autoDateMenuItem
             // 

@@ -183,18 +183,12 @@ namespace SharpRenamer
             _engine.Add(new CaseChange((CaseType)((ToolStripItem)sender).Tag));
         }
 
-        private void prefixMenuItem_Click(object sender, EventArgs e)
+        // Prefix and suffix share this handler
+        private void addStartEndMenuItem_Click(object sender, EventArgs e)
         {
             string text;
             if (Ask("Text to add:", "Add Text", "", out text))
-                _engine.Add(new AddStartEnd(text, true));
-        }
-
-        private void suffixMenuItem_Click(object sender, EventArgs e)
-        {
-            string text;
-            if (Ask("Text to add:", "Add Text", "", out text))
-                _engine.Add(new AddStartEnd(text, false));
+                _engine.Add(new AddStartEnd(text, sender == prefixMenuItem));
         }
 
         private void trimMenuItem_Click(object sender, EventArgs e)
@@ -204,18 +198,12 @@ namespace SharpRenamer
                 _engine.Add(new Trim(remove, (Trim.TrimFrom)((ToolStripItem)sender).Tag));
         }
 
-        private void removeStartMenuItem_Click(object sender, EventArgs e)
+        // The start and the end share this handler
+        private void removeCharsMenuItem_Click(object sender, EventArgs e)
         {
             int amount;
             if (AskNumber("Characters to remove:", "Remove Characters", "1", out amount))
-                _engine.Add(new Remove(amount, true));
-        }
-
-        private void removeEndMenuItem_Click(object sender, EventArgs e)
-        {
-            int amount;
-            if (AskNumber("Characters to remove:", "Remove Characters", "1", out amount))
-                _engine.Add(new Remove(amount, false));
+                _engine.Add(new Remove(amount, sender == removeStartMenuItem));
         }
 
         private void autoDateMenuItem_Click(object sender, EventArgs e)
