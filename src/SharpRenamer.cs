@@ -679,7 +679,7 @@ namespace SharpRenamer
             }
             else if (_numberingFormat == EpisodeNumbering.x)
             {
-                theMatch = System.Text.RegularExpressions.Regex.Match(ne.name, @"(?<title>.*)(?<series>[0-2]*[0-9])x(?<episode>[0-2][0-9])",
+                theMatch = System.Text.RegularExpressions.Regex.Match(ne.name, @"(?<title>.*)(?<!\d)(?<series>[0-2]*[0-9])x(?<episode>[0-2][0-9])",
                                            RegexOptions.IgnoreCase);
             }
             if (theMatch.Groups["title"].Success &&

@@ -24,7 +24,7 @@ namespace SharpRenamer.Tests
             yield return Row(new Regex("A+", "b", false), "aAx.txt", "bx.txt", "Cat.txt", "Cbt.txt");
             yield return Row(new Regex("A+", "b", true), "aAx.txt", "abx.txt", "Cat.txt", "Cat.txt");
             yield return Row(new EpisodeTitle(EpisodeTitle.EpisodeNumbering.SE), "My.Show.S01E05.720p.mkv", "My Show - 105.mkv", "other_show.s12e20.avi", "other show - 1220.avi");
-            yield return Row(new EpisodeTitle(EpisodeTitle.EpisodeNumbering.x), "Show_Name.2x07.hdtv.avi", "Show Name - 207.avi", "plain name.avi", "plain name.avi");
+            yield return Row(new EpisodeTitle(EpisodeTitle.EpisodeNumbering.x), "Show_Name.10x07.hdtv.avi", "Show Name - 1007.avi", "plain name.avi", "plain name.avi");
         }
 
         private static object[] Row(Transformation rule, string name1, string new1, string name2, string new2)
