@@ -12,13 +12,16 @@ namespace SharpRenamer
     {
         public static void CheckForUpdate()
         {
-            WebClient webClient = new WebClient();
-            webClient.Encoding = Encoding.UTF8;
-            string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            string responcebody;
+            using (WebClient webClient = new WebClient())
+            {
+                webClient.Encoding = Encoding.UTF8;
+                string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-            NameValueCollection reqparm = new NameValueCollection();
-            reqparm.Add("version", version);
-            string responcebody = Encoding.UTF8.GetString(webClient.UploadValues(Properties.Settings.Default.UpdateUrl, reqparm));
+                NameValueCollection reqparm = new NameValueCollection();
+                reqparm.Add("version", version);
+                responcebody = Encoding.UTF8.GetString(webClient.UploadValues(Properties.Settings.Default.UpdateUrl, reqparm));
+            }
             if (responcebody.Length > 0)
             {
                 switch (responcebody[0])
@@ -27,7 +30,7 @@ namespace SharpRenamer
                         break;
                     case 'U':
                         if (MessageBox.Show("A new version is avalible. Would you like to download it now?", "Updater", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            Process.Start("http://www.sharprenamer.example/" + responcebody.Substring(1));
+                            Process.Start("https://www.sharprenamer.example/" + responcebody.Substring(1));
                         break;
                     case 'L':
                         MessageBox.Show("You have the latest Version", "Updater", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -23,7 +23,7 @@ namespace SharpRenamer.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.sharprenamer.example/update.php")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.sharprenamer.example/update.php")]
         public string UpdateUrl {
             get {
                 return ((string)(this["UpdateUrl"]));
