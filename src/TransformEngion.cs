@@ -267,10 +267,12 @@ namespace SharpRenamer
             {
                 try
                 {
-                    Stream mystream = File.OpenRead(storeFile.FullName);
-                    BinaryFormatter formatter = new BinaryFormatter();
-                    _storedSequence = (SerializableDictionary<string, List<TransformDetails>>)formatter.Deserialize(mystream);
-                    mystream.Close();
+                    using (Stream mystream = File.OpenRead(storeFile.FullName))
+                    {
+                        BinaryFormatter formatter = new BinaryFormatter();
+                        _storedSequence = (SerializableDictionary<string, List<TransformDetails>>)formatter.Deserialize(mystream);
+                        mystream.Close();
+                    }
                 }
                 catch (Exception) { }
             }
