@@ -25,12 +25,16 @@ namespace SharpRenamer
             DialogResult result = DialogResult.Abort;
             try
             {
-                using (EventLog log = new EventLog())
+                try
                 {
-                    log.Source = "#Renamer";
-                    log.WriteEntry(e.Exception.ToString(), EventLogEntryType.Error);
-                    log.Close();
+                    using (EventLog log = new EventLog())
+                    {
+                        log.Source = "#Renamer";
+                        log.WriteEntry(e.Exception.ToString(), EventLogEntryType.Error);
+                        log.Close();
+                    }
                 }
+                catch (Exception) { }
                 result = MessageBox.Show("An Unrecoverable Error has occured\nSee Event Log for more details.\n\n" + e.Exception.Message + e.Exception.StackTrace, "Application Error", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Hand);
             }
             finally
@@ -47,12 +51,16 @@ namespace SharpRenamer
             try
             {
                 Exception ex = (Exception)e.ExceptionObject;
-                using (EventLog log = new EventLog())
+                try
                 {
-                    log.Source = "#Renamer";
-                    log.WriteEntry(ex.ToString(), EventLogEntryType.Error);
-                    log.Close();
+                    using (EventLog log = new EventLog())
+                    {
+                        log.Source = "#Renamer";
+                        log.WriteEntry(ex.ToString(), EventLogEntryType.Error);
+                        log.Close();
+                    }
                 }
+                catch (Exception) { }
                 MessageBox.Show("An Unrecoverable Error has occured\nSee Event Log for more details.\n\n" + ex.Message + ex.StackTrace, "Fatal Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
