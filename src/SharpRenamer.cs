@@ -6,8 +6,6 @@ using System.Text.RegularExpressions;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using System.Xml.Serialization.Configuration;
-using System.ComponentModel.Design;
 
 namespace SharpRenamer
 {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.ConstrainedExecution;
 
 namespace SharpRenamer
 {
@@ -102,7 +101,7 @@ namespace SharpRenamer
         }
         public override void Reset()
         {
-            _new = new NameExt(Path.GetFileNameWithoutExtension(_file.FullName), _file.Extension); ;
+            _new = new NameExt(Path.GetFileNameWithoutExtension(_file.FullName), _file.Extension);
         }
         #endregion
     }
@@ -159,7 +158,7 @@ namespace SharpRenamer
         }
         public override void Reset()
         {
-            _new = new NameExt(Path.GetFileNameWithoutExtension(_folder.FullName), _folder.Extension); ;
+            _new = new NameExt(Path.GetFileNameWithoutExtension(_folder.FullName), _folder.Extension);
         }
         #endregion
     }
