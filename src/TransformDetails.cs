@@ -21,9 +21,7 @@ namespace SharpRenamer
 
         public Transformation ReBuild()
         {
-            Transformation temp;
-            temp = (Transformation)Activator.CreateInstance(type, new object[] { settings });
-            return temp;
+            return (Transformation)Activator.CreateInstance(type, new object[] { settings });
         }
     }
 }

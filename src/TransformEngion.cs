@@ -158,8 +158,6 @@ namespace SharpRenamer
             Transformation t2 = _transformers[item - 1];
             _transformers[item] = t2;
             _transformers[item - 1] = t;
-            t = null;
-            t2 = null;
             TransformersChanged(TransformersList);
             Transform();
             return true;
@@ -172,8 +170,6 @@ namespace SharpRenamer
             Transformation t2 = _transformers[item + 1];
             _transformers[item] = t2;
             _transformers[item + 1] = t;
-            t = null;
-            t2 = null;
             TransformersChanged(TransformersList);
             Transform();
             return true;
