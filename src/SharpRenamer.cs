@@ -687,10 +687,9 @@ namespace SharpRenamer
                 // For "My.Show.S01E05.720p", title is "My.Show.", series is "01" and episode is
                 // "05". Everything after the episode number is dropped.
                 string showTitle = theMatch.Groups["title"].Value;
-                string sTemp = theMatch.Groups["series"].Value;
                 // Leading zeros come off the series only, so "01" becomes "1" while the episode
                 // keeps both digits. "00" trims to an empty string.
-                string Show = sTemp.TrimStart('0');
+                string Series = theMatch.Groups["series"].Value.TrimStart('0');
                 string Episode = theMatch.Groups["episode"].Value;
 
                 // Dots and underscores act as word separators in titles. Trim then removes the
@@ -700,7 +699,7 @@ namespace SharpRenamer
                 showTitle = showTitle.Trim();
 
                 // The example above gives "My Show - 105".
-                name = showTitle + " - " + Show + Episode;
+                name = showTitle + " - " + Series + Episode;
             }
             // Names that do not match come back unchanged apart from the extension, which is
             // always carried over.
